@@ -1,0 +1,26 @@
+using System;
+
+namespace Qualalor.Util
+{
+    class DateTimeHelper
+    {
+
+
+        /// <summary>
+        /// Ticks are 100 ns, so seconds times 10,000,000 plus the epoch's tick count. The result is
+        /// not shifted to local time.
+        /// </summary>
+        public static DateTime UnixTimestampToLocalTime(long timestamp)
+        {
+            // Unix timestamp is seconds past epoch
+            var dateTimeOffset = new DateTime(timestamp*10000000+621355968000000000);
+            return dateTimeOffset;
+        }
+
+        public static long DateTimeToUnixTimestamp(DateTime date)
+        {
+            // Integer division truncates toward zero, so sub-second parts are dropped.
+            return (date.Ticks - 621355968000000000L) / 10000000L;
+        }
+    }
+}
