@@ -20,6 +20,8 @@ namespace Qualalor.Tests
 
         public static void Reset()
         {
+            // Pooled connections would keep reading files that a test has deleted.
+            SQLite.SQLiteAsyncConnection.ResetPool();
             var local = ApplicationData.Current.LocalFolder.Path;
             foreach (var file in Directory.GetFiles(local))
                 if (Path.GetFileName(file) != ShippedName)
