@@ -1,4 +1,4 @@
-using Config;
+using static Qualalor.Config;
 using Qualalor.Bo;
 using Newtonsoft.Json;
 using System;

@@ -11,7 +11,7 @@ using Windows.ApplicationModel.Resources;
 using WindowsMapsHelper;
 using Windows.System;
 using Windows.Storage;
-using Qualalor.Config;
+using static Qualalor.Config;
 
 namespace Qualalor.Util
 {

@@ -2,7 +2,6 @@ using Callisto.Controls;
 using Qualalor.Bc;
 using Qualalor.Bo;
 using Qualalor.Ui.MenuItem.ActorMenu;
-using Qualalor.Ui.MenuItem.ChatMenu;
 using Qualalor.Util;
 using System;
 using System.Collections.Generic;
@@ -90,7 +89,7 @@ namespace Qualalor.Ui.MenuItem
                     NavigationParams<Actor> param = new NavigationParams<Actor>();
                     param.Params = actorList[0];
                     param.Title = this.PageTitle;
-                    page.Frame.Navigate(typeof(MenuItem.ActorMenu.ActorDetailPage), param);
+                    page.Frame.Navigate(typeof(ActorDetailPage), param);
                 }
             }
             else
@@ -101,7 +100,7 @@ namespace Qualalor.Ui.MenuItem
                     NavigationParams<List<Actor>> param = new NavigationParams<List<Actor>>();
                     param.Params = this.actorList;
                     param.Title = this.PageTitle;
-                    page.Frame.Navigate(typeof(MenuItem.ActorMenu.ActorListPage), param);
+                    page.Frame.Navigate(typeof(ActorListPage), param);
                 }
                 
             }

@@ -1,5 +1,4 @@
 using Qualalor.Bo;
-using Qualalor.Ui.EventMenu;
 using Qualalor.Ui.MenuItem;
 using Qualalor.Util;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using Qualalor.Bo;
 using Qualalor.Ui;
-using Qualalor.Ui.EventMenu;
 using Qualalor.Ui.MenuItem;
 using Qualalor.Util;
 using System;

@@ -9,7 +9,6 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Callisto.Controls;
-using PageActions = Qualalor.Util.PageActionHelper;
 using Qualalor.Bo;
 using Qualalor.Bc;
 
@@ -54,7 +53,7 @@ namespace Qualalor.Ui.MenuItem
         /// <summary>
         /// Initializes event user control with data
         /// </summary>
-        public async void Init(string title)
+        public async void init(string title)
         {
             try
             {

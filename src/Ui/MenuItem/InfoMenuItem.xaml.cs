@@ -7,10 +7,9 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Qualalor.Bo;
-using Config;
+using static Qualalor.Config;
 using Qualalor.Bc;
 using Windows.UI.Xaml.Media.Imaging;
-using PageActions = Qualalor.Util.PageActionHelper;
 
 namespace Qualalor.Ui.MenuItem
 {

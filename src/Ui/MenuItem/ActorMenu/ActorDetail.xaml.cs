@@ -124,7 +124,7 @@ namespace Qualalor.Ui.MenuItem.ActorMenu
                 NavigationParams<Actor> param = new NavigationParams<Actor>();
                 param.Params = this.Actor;
                 param.Title = this.titleText;
-                page.Frame.Navigate(typeof(MenuItem.ActorMenu.ActorDetailPage), param);
+                page.Frame.Navigate(typeof(ActorDetailPage), param);
             }
         }
 

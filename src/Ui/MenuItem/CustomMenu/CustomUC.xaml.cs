@@ -1,5 +1,5 @@
 using Qualalor.Bo;
-using Qualalor.Config;
+using static Qualalor.Config;
 using Qualalor.Util;
 using System;
 using Windows.Foundation;

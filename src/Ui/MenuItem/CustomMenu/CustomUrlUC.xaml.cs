@@ -16,7 +16,7 @@ using Windows.UI.Xaml.Navigation;
 // The User Control item template is documented at http://go.microsoft.com/fwlink/?LinkId=234236
 
 namespace Qualalor.Ui.MenuItem.CustomMenu {
-  public sealed partial class CustomUrlUC : UserControl {
+  public sealed partial class CustomUrlUC : UserControl, INotifyPropertyChanged {
     private Bo.CustomMenuContent menuContent;
 
     public Bo.CustomMenuContent MenuContent {
