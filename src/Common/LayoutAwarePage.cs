@@ -1,13 +1,23 @@
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 
 namespace Qualalor.Common
 {
     /// <summary>
-    /// Base of the app's pages: the back button of each page goes back through the page's Frame.
+    /// Base of the app's pages: the page binds to itself, tells its bindings when a property
+    /// changes, and its back button goes back through the page's Frame.
     /// </summary>
-    public class LayoutAwarePage : Page
+    public class LayoutAwarePage : Page, INotifyPropertyChanged
     {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public LayoutAwarePage()
+        {
+            this.DataContext = this;
+        }
+
         /// <summary>
         /// Handler for the page's back button; does nothing when the Frame has no history.
         /// </summary>
@@ -16,6 +26,15 @@ namespace Qualalor.Common
             if (this.Frame != null && this.Frame.CanGoBack)
             {
                 this.Frame.GoBack();
+            }
+        }
+
+        protected void RaisePropertyChanged([CallerMemberName] string name = null)
+        {
+            var handler = this.PropertyChanged;
+            if (handler != null)
+            {
+                handler(this, new PropertyChangedEventArgs(name));
             }
         }
     }
