@@ -29,6 +29,14 @@ namespace Qualalor.Common
             }
         }
 
+        /// <summary>
+        /// Visible for a field that holds text, collapsed for an empty or blank one.
+        /// </summary>
+        protected static Visibility HasText(string value)
+        {
+            return string.IsNullOrWhiteSpace(value) ? Visibility.Collapsed : Visibility.Visible;
+        }
+
         protected void RaisePropertyChanged([CallerMemberName] string name = null)
         {
             var handler = this.PropertyChanged;

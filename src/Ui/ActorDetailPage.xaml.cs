@@ -95,11 +95,6 @@ namespace Qualalor.Ui
             this.InitializeComponent();
         }
 
-        private static Visibility HasText(string value)
-        {
-            return string.IsNullOrWhiteSpace(value) ? Visibility.Collapsed : Visibility.Visible;
-        }
-
         protected override async void OnNavigatedTo(NavigationEventArgs e)
         {
             base.OnNavigatedTo(e);

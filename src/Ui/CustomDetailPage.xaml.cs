@@ -35,7 +35,7 @@ namespace Qualalor.Ui
 
         public Visibility detailVisibility
         {
-            get { return string.IsNullOrWhiteSpace(detailText) ? Visibility.Collapsed : Visibility.Visible; }
+            get { return HasText(detailText); }
         }
 
         public CustomDetailPage()

@@ -52,17 +52,17 @@ namespace Qualalor.Ui
 
         public Visibility NaviVisibility
         {
-            get { return loc == null || string.IsNullOrWhiteSpace(loc.FullAddress) ? Visibility.Collapsed : Visibility.Visible; }
+            get { return HasText(loc == null ? null : loc.FullAddress); }
         }
 
         public Visibility WebsiteVisibility
         {
-            get { return loc == null || string.IsNullOrWhiteSpace(loc.Website) ? Visibility.Collapsed : Visibility.Visible; }
+            get { return HasText(loc == null ? null : loc.Website); }
         }
 
         public Visibility CustomMapVisibility
         {
-            get { return loc == null || string.IsNullOrWhiteSpace(loc.CustomMapUrl) ? Visibility.Collapsed : Visibility.Visible; }
+            get { return HasText(loc == null ? null : loc.CustomMapUrl); }
         }
 
         public LocationDetailPage()

@@ -48,6 +48,14 @@ namespace Qualalor.Tests
         }
 
         [Fact]
+        public void PushMessageDateIsParsedAndTheZeroDateMeansNone()
+        {
+            var message = new PushMessagesList.PushMessage { Date = "2027-06-04 09:30:00" };
+            Assert.Equal(new DateTime(2027, 6, 4, 9, 30, 0), message.DateTimeLocal);
+            Assert.Equal(DateTime.MinValue, new PushMessagesList.PushMessage { Date = "0000-00-00 00:00:00" }.DateTimeLocal);
+        }
+
+        [Fact]
         public async Task ZipFolderThenUnZipFileGivesBackTheSameFiles()
         {
             var root = NewFolder();
