@@ -103,16 +103,18 @@ namespace Qualalor.Ui
                 return;
             pageTitle.Text = param.Title ?? "";
             Actor = param.Params;
-            DetailText = string.IsNullOrEmpty(Actor.Details) ? null : HtmlUtilities.ConvertToText(Actor.Details);
             EventsMenu = MenuNameHelper.GetMenuName(MenuTypeEnum.Event);
             try
             {
+                // An actor from an event's list holds only its ID and Name: it is read whole.
+                Actor = await ActorDbConnector.getActor(Actor.ID) ?? Actor;
                 ActorEventList = await ActorDbConnector.GetEventsForActor(Actor.ID);
             }
             catch (Exception)
             {
                 PopupHelper.createErrorPopup(Config.Loader.GetString("error_app_failed_title"), Config.Loader.GetString("error_app_failed_detail"));
             }
+            DetailText = string.IsNullOrEmpty(Actor.Details) ? null : HtmlUtilities.ConvertToText(Actor.Details);
         }
 
         private void Email_Click(object sender, RoutedEventArgs e)

@@ -30,7 +30,7 @@ namespace Qualalor.Ui
         public Visibility ActorVisibility
         {
             get { return actorVisibility; }
-            set { actorVisibility = value; RaisePropertyChanged(); }
+            set { actorVisibility = value; eventActors.Visibility = value; RaisePropertyChanged(); }
         }
 
         public EventDetailPage()
