@@ -40,7 +40,12 @@ namespace Qualalor
 
         protected override void OnSearchActivated(SearchActivatedEventArgs args)
         {
-            CreateRootFrame().Navigate<SearchPage>(args.QueryText);
+            // A start by search makes the content ready on the splash page first.
+            Frame rootFrame = CreateRootFrame();
+            if (rootFrame.Content == null)
+                rootFrame.Navigate<SplashPage>(args.QueryText);
+            else
+                rootFrame.Navigate<SearchPage>(args.QueryText);
             Window.Current.Activate();
         }
 

@@ -5,18 +5,27 @@ using Qualalor.Util;
 using Windows.Storage;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Navigation;
 
 namespace Qualalor
 {
     /// <summary>
     /// Shown at start while the content is made ready: the shipped database at first start, the
-    /// push registration, the content update, then the design and the menus; then the main page.
+    /// push registration, the content update, then the design and the menus; then the main page,
+    /// and the search page when the app was started by a search.
     /// </summary>
     public sealed partial class SplashPage : Page
     {
+        private string queryText;
+
         public SplashPage()
         {
             this.InitializeComponent();
+        }
+
+        protected override void OnNavigatedTo(NavigationEventArgs e)
+        {
+            queryText = e.Parameter as string;
         }
 
         private async void Page_Loaded(object sender, RoutedEventArgs e)
@@ -72,6 +81,8 @@ namespace Qualalor
             }
 
             NavigationService.Instance.Navigate<MainPage>();
+            if (queryText != null)
+                NavigationService.Instance.Navigate<SearchPage>(queryText);
         }
     }
 }

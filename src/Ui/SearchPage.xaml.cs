@@ -49,7 +49,7 @@ namespace Qualalor.Ui
                         this.Frame.Navigate<EventDetailPage>(new NavigationParams<Event> { Title = MenuNameHelper.GetMenuName(MenuTypeEnum.Event), Params = await EventDbConnector.getEvent(result.ID) });
                         break;
                     case SearchResult.SearchType.LOCATION:
-                        this.Frame.Navigate<LocationDetailPage>(new NavigationParams<Location> { Title = MenuNameHelper.GetMenuName(MenuTypeEnum.Location), Params = await LocationDbConnector.getLocation(result.ID) });
+                        this.Frame.Navigate<LocationDetailPage>(new NavigationParams<Location> { Title = MenuNameHelper.GetMenuName(MenuTypeEnum.Location), Params = (await LocationDbConnector.getLocations()).Find(l => l.ID == result.ID) });
                         break;
                 }
             }
