@@ -5,7 +5,8 @@ namespace Qualalor.Util.Converters
 {
     /// <summary>
     /// Formats the DateTime it is given, with the converter parameter as the format string; no
-    /// parameter gives the default format. Other values pass through unchanged.
+    /// parameter gives the default format; DateTime.MinValue, which stands for no date, gives an
+    /// empty text. Other values pass through unchanged.
     /// </summary>
     public class DateTimeConverter : IValueConverter
     {
@@ -13,6 +14,8 @@ namespace Qualalor.Util.Converters
         {
             if (!(value is DateTime))
                 return value;
+            if ((DateTime)value == DateTime.MinValue)
+                return "";
 
             var format = parameter as string;
             return string.IsNullOrEmpty(format) ? ((DateTime)value).ToString() : ((DateTime)value).ToString(format);
