@@ -10,9 +10,9 @@ using Windows.Storage.Streams;
 
 namespace Windows.Storage
 {
-    public enum CreationCollisionOption { GenerateUniqueName, ReplaceExisting, FailIfExists, OpenIfExists }
+    public enum CreationCollisionOption { GenerateUniqueName, ReplaceExisting }
 
-    public enum NameCollisionOption { GenerateUniqueName, ReplaceExisting, FailIfExists }
+    public enum NameCollisionOption { ReplaceExisting }
 
     public sealed class ApplicationData
     {
@@ -50,7 +50,6 @@ namespace Windows.Storage
 
     public interface IStorageItem
     {
-        string Name { get; }
         string Path { get; }
     }
 
@@ -67,11 +66,6 @@ namespace Windows.Storage
 
         public string Path { get; private set; }
 
-        public string Name
-        {
-            get { return System.IO.Path.GetFileName(Path); }
-        }
-
         /// <summary>
         /// A name with separators is taken relative to this folder; its subfolders are made.
         /// </summary>
@@ -79,15 +73,8 @@ namespace Windows.Storage
         {
             var target = System.IO.Path.Combine(Path, desiredName.TrimStart('/', '\\').Replace('\\', '/'));
             Directory.CreateDirectory(System.IO.Path.GetDirectoryName(target));
-            if (File.Exists(target))
-            {
-                if (options == CreationCollisionOption.FailIfExists)
-                    throw new IOException("Cannot create a file when that file already exists: " + target);
-                if (options == CreationCollisionOption.GenerateUniqueName)
-                    target = UniqueName(target);
-                else if (options == CreationCollisionOption.OpenIfExists)
-                    return Task.FromResult(new StorageFile(target));
-            }
+            if (File.Exists(target) && options == CreationCollisionOption.GenerateUniqueName)
+                target = UniqueName(target);
             File.WriteAllBytes(target, new byte[0]);
             return Task.FromResult(new StorageFile(target));
         }
@@ -107,7 +94,7 @@ namespace Windows.Storage
         /// <summary>
         /// "name.ext" becomes "name (2).ext", "name (3).ext", ... until the name is free.
         /// </summary>
-        internal static string UniqueName(string target)
+        private static string UniqueName(string target)
         {
             var folder = System.IO.Path.GetDirectoryName(target);
             var stem = System.IO.Path.GetFileNameWithoutExtension(target);
@@ -138,13 +125,6 @@ namespace Windows.Storage
         public Task<StorageFile> CopyAsync(StorageFolder destinationFolder, string desiredNewName, NameCollisionOption option)
         {
             var target = System.IO.Path.Combine(destinationFolder.Path, desiredNewName);
-            if (File.Exists(target))
-            {
-                if (option == NameCollisionOption.FailIfExists)
-                    throw new IOException("Cannot create a file when that file already exists: " + target);
-                if (option == NameCollisionOption.GenerateUniqueName)
-                    target = StorageFolder.UniqueName(target);
-            }
             File.Copy(Path, target, true);
             return Task.FromResult(new StorageFile(target));
         }
@@ -163,7 +143,6 @@ namespace Windows.Storage.Streams
 {
     public interface IBuffer
     {
-        uint Length { get; }
     }
 
     internal sealed class Buffer : IBuffer
@@ -173,11 +152,6 @@ namespace Windows.Storage.Streams
         internal Buffer(byte[] bytes)
         {
             Bytes = bytes;
-        }
-
-        public uint Length
-        {
-            get { return (uint)Bytes.Length; }
         }
     }
 }

@@ -2,7 +2,6 @@
 // makes, a search for an address in the Windows maps app, through the bingmaps: URI scheme and
 // Windows.System.Launcher.
 using System;
-using System.Globalization;
 using System.Threading.Tasks;
 using Windows.Devices.Geolocation;
 using Windows.System;
@@ -17,19 +16,12 @@ namespace WindowsMapsHelper
         }
 
         /// <summary>
-        /// Opens the maps app searching for the query, around center when one is given; returns
-        /// whether the launch succeeded.
+        /// Opens the maps app searching for the query; returns whether the launch succeeded. The
+        /// app's callers give no centre and no options.
         /// </summary>
         public static async Task<bool> SearchAsync(Geopoint center, string query, LauncherOptions options)
         {
-            var address = "bingmaps:?where=" + Uri.EscapeDataString(query ?? "");
-            if (center != null)
-            {
-                address += "&cp=" + center.Position.Latitude.ToString(CultureInfo.InvariantCulture)
-                    + "~" + center.Position.Longitude.ToString(CultureInfo.InvariantCulture);
-            }
-            var uri = new Uri(address);
-            return options == null ? await Launcher.LaunchUriAsync(uri) : await Launcher.LaunchUriAsync(uri, options);
+            return await Launcher.LaunchUriAsync(new Uri("bingmaps:?where=" + Uri.EscapeDataString(query ?? "")));
         }
     }
 }

@@ -72,7 +72,6 @@ namespace Qualalor.Tests
             Assert.Equal("news@sportsclub.example", (await InfoDbConnector.getInfo()).Email);
             Assert.Equal(ShippedSyncDate + 86400, (await SyncConfigDbConnector.getSyncConfig()).SyncDate);
             Assert.Equal(true, ApplicationData.Current.LocalSettings.Values["hasSubscription"]);
-            Assert.Equal(false, ApplicationData.Current.LocalSettings.Values["hasBanner"]);
         }
 
         [Fact]

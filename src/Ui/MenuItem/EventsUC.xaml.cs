@@ -57,7 +57,7 @@ namespace Qualalor.Ui.MenuItem
         {
             try
             {
-                // Init is async void, so callers cannot await it; any failure from loading or
+                // init is async void, so callers cannot await it; any failure from loading or
                 // building the view surfaces only as the error popup below.
                 eventList = await EventDbConnector.getEventList();
                 if (eventList.Count == 0)
@@ -117,7 +117,7 @@ namespace Qualalor.Ui.MenuItem
 
         private void TextBlock_Tapped_1(object sender, Windows.UI.Xaml.Input.TappedRoutedEventArgs e)
         {
-            // eventList is null until Init's load completes, so a tap before then or after a
+            // eventList is null until init's load completes, so a tap before then or after a
             // failed load throws here.
             if (eventList.Count == 1)
             {
