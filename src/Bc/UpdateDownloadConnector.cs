@@ -17,10 +17,10 @@ namespace Qualalor.Bc
             if (Config.oldUpdate)
             {
                 string updateUri = "http://www.contentsync.example/en/default/contentupdate/index";
-                var handler = new HttpClientHandler();
+                using var handler = new HttpClientHandler();
                 handler.UseDefaultCredentials = true;
                 handler.AllowAutoRedirect = false;
-                HttpClient httpClient = new HttpClient(handler);
+                using HttpClient httpClient = new HttpClient(handler);
 
                 HttpContent content = new StringContent("method=hasUpdate&token="
                         + syncConfig.SyncToken + "&appId="
@@ -29,7 +29,7 @@ namespace Qualalor.Bc
                 content.Headers.ContentType
                         = new MediaTypeHeaderValue(
                                 "application/x-www-form-urlencoded");
-                HttpResponseMessage respMsg = await httpClient.PostAsync(
+                using HttpResponseMessage respMsg = await httpClient.PostAsync(
                         updateUri, content); 
 
                 if (respMsg.StatusCode == System.Net.HttpStatusCode.OK)
@@ -58,7 +58,7 @@ namespace Qualalor.Bc
             } else
             {
                 JsonRpc jsonRpc = null;
-                jsonRpc = new JsonRpc(new Uri("http://ws.contentsync.example/4/ws/content/update/"));                
+                jsonRpc = new JsonRpc(new Uri("https://ws.contentsync.example/4/ws/content/update/"));                
                 JsonRpcMethod jsonRpcMethod = new JsonRpcMethod("hasUpdate");           
 
                 jsonRpcMethod.AddParameter("app_id", syncConfig.AppID);
@@ -101,9 +101,9 @@ namespace Qualalor.Bc
             DownloadOperation download = downloader.CreateDownload(source, file);
             await download.StartAsync();
 
-            //Copy the new db over the current database
+            //Copy the new db over the current database, which keeps its name, and drop the download
             await file.CopyAsync(ApplicationData.Current.LocalFolder, Config.DBName, NameCollisionOption.ReplaceExisting);
-            Config.DBName = file.Name;
+            await file.DeleteAsync();
         }
     }
 

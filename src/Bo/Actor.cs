@@ -51,7 +51,7 @@ namespace Qualalor.Bo
             {
                 // A null Image fails this comparison and yields "_medium" alone, since
                 // concatenating null gives an empty string.
-                if (this.Image != "ms-appx:/Assets/appIcon.png")
+                if (this.Image != "ms-appx:///Assets/appIcon.png")
                 {
                     return this.Image + "_medium";
                 }

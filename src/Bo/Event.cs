@@ -28,11 +28,9 @@ namespace Qualalor.Bo
         {
             get { 
                 // MinValue marks "not yet computed"; the local value is derived lazily from the
-                // timestamp on first read.
+                // timestamp on first read, and again after StartDate is set.
                 if (startTimeDateLocal == DateTime.MinValue)
                 {
-                    // Setting StartDate later does not clear this cache, so a value read before
-                    // the timestamp changes stays stale.
                     startTimeDateLocal = Qualalor.Util.DateTimeHelper.UnixTimestampToLocalTime(StartDate);
                 }
                 
@@ -52,8 +50,7 @@ namespace Qualalor.Bo
         {
             get
             {
-                // Same lazy conversion as the start time, with the same staleness if EndDate
-                // changes after the first read.
+                // Same lazy conversion as the start time, cleared the same way by EndDate.
                 if (endTimeDateLocal == DateTime.MinValue)
                 {
                     endTimeDateLocal = Qualalor.Util.DateTimeHelper.UnixTimestampToLocalTime(EndDate);
@@ -72,7 +69,8 @@ namespace Qualalor.Bo
         {
             get { return this._startDate; }
             set { 
-                this._startDate = value; }
+                this._startDate = value;
+                this.startTimeDateLocal = DateTime.MinValue; }
         }
 
         private long _endDate;
@@ -83,7 +81,8 @@ namespace Qualalor.Bo
                 return this._endDate;
             }
             set { 
-                this._endDate = value; }
+                this._endDate = value;
+                this.endTimeDateLocal = DateTime.MinValue; }
         }
 
         private string _details;

@@ -23,8 +23,12 @@ namespace Qualalor.Bo
                 {
                     // Percent of the event elapsed, floored at 0 before the start. Example: a 2
                     // hour event that is 30 minutes in gives 0.25 * 100 = 25. After the end the
-                    // value exceeds 100, and equal start and end divide by zero.
-                    eventProgress = (int)(((double)Math.Max(DateTime.Now.Ticks - this.Event.StartDateTimeLocal.Ticks, 0) / (this.Event.EndDateTimeLocal.Ticks - this.Event.StartDateTimeLocal.Ticks)) * 100);
+                    // value exceeds 100. Equal start and end leave no span to divide by: 0 before
+                    // the start and 100 from then on.
+                    if (this.Event.EndDateTimeLocal == this.Event.StartDateTimeLocal)
+                        eventProgress = DateTime.Now < this.Event.StartDateTimeLocal ? 0 : 100;
+                    else
+                        eventProgress = (int)(((double)Math.Max(DateTime.Now.Ticks - this.Event.StartDateTimeLocal.Ticks, 0) / (this.Event.EndDateTimeLocal.Ticks - this.Event.StartDateTimeLocal.Ticks)) * 100);
                 }
                 // Without an Event, the last computed value (initially 0) is returned.
                 return eventProgress; 

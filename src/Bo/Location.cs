@@ -46,7 +46,7 @@ namespace Qualalor.Bo
         {
             get
             {
-                if (this.Image != "ms-appx:/Assets/appIcon.png")
+                if (this.Image != "ms-appx:///Assets/appIcon.png")
                 {
                     return this.Image + "_medium";
                 }

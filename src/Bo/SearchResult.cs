@@ -21,7 +21,7 @@ namespace Qualalor.Bo
                 if (string.IsNullOrEmpty(ImageUrl) ||
                     string.IsNullOrWhiteSpace(ImageUrl))
                 {
-                    return new Uri("ms-appx:/Assets/appIcon.png");
+                    return new Uri("ms-appx:///Assets/appIcon.png");
                 }
                 return new Uri(ImageUrl + "_small");
             }

@@ -18,9 +18,10 @@ namespace Qualalor.Ui {
       this.InitializeComponent();
       error_TitleText.Text = title;
       error_DetailText.Text = detail;
-      // Any window resize closes the popup; the subscription is removed only by the resize
-      // handler, not by the button.
+      // Any window resize closes the popup; the subscription is removed when the control leaves
+      // the window, however the popup was closed.
       Window.Current.SizeChanged += Current_SizeChanged;
+      Unloaded += (sender, e) => Window.Current.SizeChanged -= Current_SizeChanged;
     }
 
     private void Current_SizeChanged(object sender, Windows.UI.Core.WindowSizeChangedEventArgs e) {

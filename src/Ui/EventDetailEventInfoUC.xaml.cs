@@ -30,11 +30,14 @@ namespace Qualalor.Ui
                 {
                     // Progress is elapsed share of the event span as a whole percent: start 10:00,
                     // end 12:00, now 11:30 gives 75. Before the start it is 0; after the end it
-                    // exceeds 100. A zero-length event divides by zero, giving infinity or NaN
-                    // before the int cast.
-                    eventProgress =
-                        (int)((double)(Math.Max(DateTime.Now.Ticks - currentEvent.StartDateTimeLocal.Ticks, 0)) /
-                        (double)(currentEvent.EndDateTimeLocal.Ticks - currentEvent.StartDateTimeLocal.Ticks) * 100);
+                    // exceeds 100. A zero-length event has no span to divide by: it is 0 before
+                    // its time and 100 from then on.
+                    if (currentEvent.EndDateTimeLocal == currentEvent.StartDateTimeLocal)
+                        eventProgress = DateTime.Now < currentEvent.StartDateTimeLocal ? 0 : 100;
+                    else
+                        eventProgress =
+                            (int)((double)(Math.Max(DateTime.Now.Ticks - currentEvent.StartDateTimeLocal.Ticks, 0)) /
+                            (double)(currentEvent.EndDateTimeLocal.Ticks - currentEvent.StartDateTimeLocal.Ticks) * 100);
                 }
 
                 // With no event, the last computed value is returned.
@@ -79,14 +82,14 @@ namespace Qualalor.Ui
                     // event menu icon is shown unstretched instead.
                     if (string.IsNullOrEmpty(currentEvent.Image) || currentEvent.Image == "/Assets/appIcon.png")
                     {
-                        // The margin is set only on the fallback path, so it stays after a later
-                        // event with a real picture.
+                        // The offset is set on the fallback path and cleared for a real picture.
                         ev_image.Margin = new Thickness(10, 10, 0, 0);
                         ev_image.Stretch = Stretch.None;
                         eventImage = new BitmapImage(new Uri("ms-appdata:///local/" + menuNames.EventMenu));
                     }
                     else
                     {
+                        ev_image.Margin = new Thickness(0);
                         ev_image.Stretch = Stretch.UniformToFill;
                         // A relative or malformed Image string throws UriFormatException from this
                         // getter.

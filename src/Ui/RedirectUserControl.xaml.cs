@@ -37,9 +37,10 @@ namespace Qualalor.Ui
             InitializeComponent();
             MyUri = uri;
             Address = address;
-            // Any window resize closes this popup, so the handler must be detached before closing
-            // to avoid firing again.
+            // Any window resize closes this popup; the handler is detached when the control leaves
+            // the window, however the popup was closed, so it does not fire again.
             Window.Current.SizeChanged += Current_SizeChanged;
+            Unloaded += (sender, e) => Window.Current.SizeChanged -= Current_SizeChanged;
         }
 
         private void Current_SizeChanged(object sender, Windows.UI.Core.WindowSizeChangedEventArgs e)

@@ -21,8 +21,8 @@ namespace Qualalor.Util
             var files = await sourceFolder.GetFilesAsync();
             foreach (var file in files)
             {
-                // Entry name is the path with baseDirPath cut off, e.g. base "C:\a" and file
-                // "C:\a\b\x.jpg" give "\b\x.jpg".
+                // Entry name is the path with baseDirPath cut off, as a relative zip path, e.g.
+                // base "C:\a" and file "C:\a\b\x.jpg" give "b/x.jpg".
                 var zipEntry = archive.CreateEntry(GetCompressedFileName(baseDirPath, file));
 
                 var buffer = await FileIO.ReadBufferAsync(file);
@@ -57,21 +57,21 @@ namespace Qualalor.Util
         {
             //Create output file
             var destnFile = await destnFolder.CreateFileAsync(zipFileName, CreationCollisionOption.ReplaceExisting);
-            var destnFileStream = await destnFile.OpenStreamForWriteAsync();
             
             // Update mode needs a seekable stream; the central directory is only written when the
-            // archive is disposed.
-            ZipArchive archive = new ZipArchive(destnFileStream, ZipArchiveMode.Update);
-            await ZipFolderContents(sourceFolder, archive, sourceFolder.Path);
-            // Disposing here is what finishes the zip file; without it the output is not a valid
-            // archive.
-            archive.Dispose();
+            // archive is disposed, which finishes the zip file. Both are disposed when zipping
+            // fails too, so the file is not left open.
+            using (var destnFileStream = await destnFile.OpenStreamForWriteAsync())
+            using (ZipArchive archive = new ZipArchive(destnFileStream, ZipArchiveMode.Update))
+            {
+                await ZipFolderContents(sourceFolder, archive, sourceFolder.Path);
+            }
         }
 
         static string GetCompressedFileName(string baseDirPath, StorageFile file)
         {
             // Assumes file.Path starts with baseDirPath; a shorter path would make Remove throw.
-            return file.Path.Remove(0, baseDirPath.Length);
+            return file.Path.Remove(0, baseDirPath.Length).TrimStart('\\', '/').Replace('\\', '/');
         }
 
         /// <summary>
@@ -117,9 +117,14 @@ namespace Qualalor.Util
 
                             using (Stream streamToReadFrom = entery.Open())
                             {
-                                // The full entry name, with its separators, is passed as the file
-                                // name, and an existing file is overwritten.
-                                var destinationFile = await extractFolder.CreateFileAsync(entery.FullName, CreationCollisionOption.ReplaceExisting);
+                                // The folders of the entry name are made or opened one at a time,
+                                // since a create call takes a plain name; an existing file is
+                                // overwritten.
+                                var names = entery.FullName.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
+                                var destinationFolder = extractFolder;
+                                for (int i = 0; i < names.Length - 1; i++)
+                                    destinationFolder = await destinationFolder.CreateFolderAsync(names[i], CreationCollisionOption.OpenIfExists);
+                                var destinationFile = await destinationFolder.CreateFileAsync(names[names.Length - 1], CreationCollisionOption.ReplaceExisting);
                                 using (Stream streamToWriteTo = await destinationFile.OpenStreamForWriteAsync())
                                 {
                                     await streamToReadFrom.CopyToAsync(streamToWriteTo);

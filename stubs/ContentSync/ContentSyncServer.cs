@@ -1,6 +1,8 @@
 // Stands in for the content-sync web service that the app's update job asks for a newer
-// content database. A small HTTP server on a loopback port, serving one database file that it is
-// given. It answers what UpdateDownloadConnector sends:
+// content database. A small HTTP server behind a proxy port on loopback, serving one database file
+// that it is given. Plain requests pass through the proxy to the server; a CONNECT opens a TLS
+// tunnel to it, with a self-signed certificate (Certificate) made at each start. It answers what
+// UpdateDownloadConnector sends:
 //   POST /4/ws/content/update/             JSON-RPC 2.0 method hasUpdate
 //   POST /en/default/contentupdate/index   the old form post (method=hasUpdate&token=&appId=&timestamp=)
 //   GET  /content/db/<SyncDate>            the database bytes at the dbUrl it handed out
@@ -10,7 +12,10 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -26,30 +31,55 @@ namespace ContentSync
 
         private readonly string databasePath;
         private readonly HttpListener listener = new HttpListener();
+        private readonly TcpListener proxy;
+        private readonly int plainPort = FreePort();
+        private readonly int tunnelPort = FreePort();
 
         /// <summary>
         /// The subscription flag handed to the app; false (unpaid) unless set by its caller.
         /// </summary>
         public bool HasSubscription { get; set; }
 
+        /// <summary>
+        /// Whether the last JSON-RPC call came through a TLS tunnel.
+        /// </summary>
+        public bool LastCallOverTls { get; private set; }
+
+        /// <summary>
+        /// The certificate that the TLS tunnels present; a client has to trust it itself.
+        /// </summary>
+        public X509Certificate2 Certificate { get; private set; }
+
+        /// <summary>
+        /// The proxy port that clients are pointed at.
+        /// </summary>
         public int Port { get; private set; }
 
         public ContentSyncServer(string databasePath, int port = 0)
         {
             this.databasePath = Path.GetFullPath(databasePath);
             Port = port == 0 ? FreePort() : port;
-            // "+" takes the requests for any host name, as they come through a proxy.
-            listener.Prefixes.Add("http://+:" + Port + "/");
+            proxy = new TcpListener(IPAddress.Loopback, Port);
+            // "+" takes the requests for any host name, as they come through a proxy; the port
+            // that a request arrives on tells whether it came through a tunnel.
+            listener.Prefixes.Add("http://+:" + plainPort + "/");
+            listener.Prefixes.Add("http://+:" + tunnelPort + "/");
+            using (var key = RSA.Create(2048))
+                Certificate = new CertificateRequest("CN=content sync stand-in", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+                    .CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
         }
 
         public void Start()
         {
             listener.Start();
+            proxy.Start();
             Task.Run(Serve);
+            Task.Run(Accept);
         }
 
         public void Dispose()
         {
+            proxy.Stop();
             listener.Close();
         }
 
@@ -60,6 +90,76 @@ namespace ContentSync
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             return port;
+        }
+
+        private async Task Accept()
+        {
+            while (true)
+            {
+                TcpClient client;
+                try
+                {
+                    client = await proxy.AcceptTcpClientAsync();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                _ = Task.Run(() => Relay(client));
+            }
+        }
+
+        /// <summary>
+        /// Hands one proxy connection to the server: a CONNECT through a TLS tunnel, anything else
+        /// as it came.
+        /// </summary>
+        private async Task Relay(TcpClient client)
+        {
+            using (client)
+            using (var server = new TcpClient())
+            {
+                try
+                {
+                    Stream stream = client.GetStream();
+                    var head = await ReadHead(stream);
+                    if (head.StartsWith("CONNECT ", StringComparison.Ordinal))
+                    {
+                        var reply = Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n");
+                        await stream.WriteAsync(reply, 0, reply.Length);
+                        var tls = new SslStream(stream);
+                        await tls.AuthenticateAsServerAsync(Certificate);
+                        stream = tls;
+                        await server.ConnectAsync(IPAddress.Loopback, tunnelPort);
+                    }
+                    else
+                    {
+                        await server.ConnectAsync(IPAddress.Loopback, plainPort);
+                        var bytes = Encoding.Latin1.GetBytes(head);
+                        await server.GetStream().WriteAsync(bytes, 0, bytes.Length);
+                    }
+                    await Task.WhenAny(stream.CopyToAsync(server.GetStream()), server.GetStream().CopyToAsync(stream));
+                }
+                catch (Exception e)
+                {
+                    Console.Error.WriteLine("content sync proxy: " + e.Message);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads a request's head, up to and with the blank line that ends it.
+        /// </summary>
+        private static async Task<string> ReadHead(Stream stream)
+        {
+            var head = new StringBuilder();
+            var one = new byte[1];
+            while (head.Length < 4 || head.ToString(head.Length - 4, 4) != "\r\n\r\n")
+            {
+                if (await stream.ReadAsync(one, 0, 1) == 0)
+                    throw new IOException("connection closed in the request head");
+                head.Append((char)one[0]);
+            }
+            return head.ToString();
         }
 
         private async Task Serve()
@@ -101,6 +201,7 @@ namespace ContentSync
 
             if (request.HttpMethod == "POST" && path == "/4/ws/content/update/")
             {
+                LastCallOverTls = request.LocalEndPoint.Port == tunnelPort;
                 await Write(context.Response, 200, "application/json", HasUpdateRpc(JsonNode.Parse(body), request).ToJsonString());
             }
             else if (request.HttpMethod == "POST" && path == "/en/default/contentupdate/index")

@@ -19,6 +19,7 @@ namespace ContentSync
                 server.Start();
                 Console.WriteLine("content sync stand-in on http://127.0.0.1:" + server.Port + "/ serving " + args[0]);
                 Console.WriteLine("point the app at it with HTTP_PROXY=http://127.0.0.1:" + server.Port);
+                Console.WriteLine("its TLS tunnels present a self-signed certificate, SHA-1 " + server.Certificate.Thumbprint);
                 new ManualResetEvent(false).WaitOne();
             }
             return 0;

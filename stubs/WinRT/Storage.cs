@@ -10,7 +10,7 @@ using Windows.Storage.Streams;
 
 namespace Windows.Storage
 {
-    public enum CreationCollisionOption { GenerateUniqueName, ReplaceExisting }
+    public enum CreationCollisionOption { GenerateUniqueName, ReplaceExisting, OpenIfExists }
 
     public enum NameCollisionOption { ReplaceExisting }
 
@@ -67,16 +67,36 @@ namespace Windows.Storage
         public string Path { get; private set; }
 
         /// <summary>
-        /// A name with separators is taken relative to this folder; its subfolders are made.
+        /// Takes a plain file name in this folder; as on Windows, a path or another character that
+        /// no file name may hold is an ArgumentException.
         /// </summary>
         public Task<StorageFile> CreateFileAsync(string desiredName, CreationCollisionOption options)
         {
-            var target = System.IO.Path.Combine(Path, desiredName.TrimStart('/', '\\').Replace('\\', '/'));
-            Directory.CreateDirectory(System.IO.Path.GetDirectoryName(target));
+            var target = System.IO.Path.Combine(Path, PlainName(desiredName));
             if (File.Exists(target) && options == CreationCollisionOption.GenerateUniqueName)
                 target = UniqueName(target);
             File.WriteAllBytes(target, new byte[0]);
             return Task.FromResult(new StorageFile(target));
+        }
+
+        /// <summary>
+        /// Makes the folder, or opens it where it is there (OpenIfExists, the one option the app
+        /// uses); the same rule for the name as CreateFileAsync.
+        /// </summary>
+        public Task<StorageFolder> CreateFolderAsync(string desiredName, CreationCollisionOption options)
+        {
+            if (options != CreationCollisionOption.OpenIfExists)
+                throw new NotSupportedException(options.ToString());
+            var target = System.IO.Path.Combine(Path, PlainName(desiredName));
+            Directory.CreateDirectory(target);
+            return Task.FromResult(new StorageFolder(target));
+        }
+
+        internal static string PlainName(string name)
+        {
+            if (string.IsNullOrWhiteSpace(name) || name == "." || name == ".." || name.IndexOfAny("\\/:*?\"<>|".ToCharArray()) >= 0)
+                throw new ArgumentException("Value does not fall within the expected range.", "desiredName");
+            return name;
         }
 
         public Task<IReadOnlyList<StorageFile>> GetFilesAsync()
@@ -117,16 +137,19 @@ namespace Windows.Storage
 
         public string Path { get; private set; }
 
-        public string Name
-        {
-            get { return System.IO.Path.GetFileName(Path); }
-        }
-
         public Task<StorageFile> CopyAsync(StorageFolder destinationFolder, string desiredNewName, NameCollisionOption option)
         {
-            var target = System.IO.Path.Combine(destinationFolder.Path, desiredNewName);
+            var target = System.IO.Path.Combine(destinationFolder.Path, StorageFolder.PlainName(desiredNewName));
             File.Copy(Path, target, true);
             return Task.FromResult(new StorageFile(target));
+        }
+
+        public Task DeleteAsync()
+        {
+            if (!File.Exists(Path))
+                throw new FileNotFoundException("The system cannot find the file specified.", Path);
+            File.Delete(Path);
+            return Task.CompletedTask;
         }
     }
 

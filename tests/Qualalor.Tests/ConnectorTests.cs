@@ -125,7 +125,7 @@ namespace Qualalor.Tests
                 results.Select(r => r.Type));
             Assert.Equal(3L, results[2].ID);
             Assert.Equal("Harbour Road 2", results[3].Subtitle);
-            Assert.Equal(new Uri("ms-appx:/Assets/appIcon.png"), results[0].Image);
+            Assert.Equal(new Uri("ms-appx:///Assets/appIcon.png"), results[0].Image);
             Assert.Equal(new Uri("http://media.sportsclub.example/img/dinner_small"), results[2].Image);
         }
     }

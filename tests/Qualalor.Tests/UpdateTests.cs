@@ -32,6 +32,7 @@ namespace Qualalor.Tests
             server?.Dispose();
             HttpClient.DefaultProxy = new WebProxy();
             WebRequest.DefaultWebProxy = new WebProxy();
+            ServicePointManager.ServerCertificateValidationCallback = null;
             LocalContent.Reset();
         }
 
@@ -52,6 +53,8 @@ namespace Qualalor.Tests
             var proxy = new WebProxy("http://127.0.0.1:" + server.Port);
             HttpClient.DefaultProxy = proxy;
             WebRequest.DefaultWebProxy = proxy;
+            // The stand-in's own certificate, and no other, is trusted.
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => server.Certificate.Equals(certificate);
             return path;
         }
 
@@ -68,6 +71,7 @@ namespace Qualalor.Tests
 
             Assert.True(await UpdateDownloadConnector.update());
 
+            Assert.True(server.LastCallOverTls);
             Assert.Equal(File.ReadAllBytes(served), File.ReadAllBytes(LocalFile(LocalContent.ShippedName)));
             Assert.Equal("news@sportsclub.example", (await InfoDbConnector.getInfo()).Email);
             Assert.Equal(ShippedSyncDate + 86400, (await SyncConfigDbConnector.getSyncConfig()).SyncDate);

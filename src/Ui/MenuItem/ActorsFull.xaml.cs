@@ -46,7 +46,7 @@ namespace Qualalor.Ui.MenuItem
                 // fallback also shows up wherever else the list is used.
                 if (string.IsNullOrEmpty(actor.Image) || string.IsNullOrWhiteSpace(actor.Image))
                 {
-                    actor.Image = "ms-appx:/Assets/appIcon.png";
+                    actor.Image = "ms-appx:///Assets/appIcon.png";
                 }
                 var tile = new LiveTileData();
                 tile.Name = actor.Name;
@@ -61,8 +61,8 @@ namespace Qualalor.Ui.MenuItem
             FirstTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
 
             // The actor count decides which tiles are shown. Tiles one and two are never collapsed
-            // in XAML, so with 0 or 1 actors the else branch below still runs and shows the "more"
-            // tile.
+            // in XAML; with 0 or 1 actors no other tile is shown, and only more than six actors show
+            // the "more" tile.
             if (mActorList.Count == 2)
             {
                 SecundTiles = new List<LiveTileData>();
@@ -122,7 +122,7 @@ namespace Qualalor.Ui.MenuItem
                 fifth_actor_liveTile.Visibility = Visibility.Visible;
                 sixth_actor_liveTile.Visibility = Visibility.Visible;
             }
-            else
+            else if (mActorList.Count > 6)
             {
                 SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();

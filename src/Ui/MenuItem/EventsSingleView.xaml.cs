@@ -31,9 +31,12 @@ namespace Qualalor.Ui.MenuItem
                 if (currentEvent != null)
                 {
                     // Before the start the elapsed ticks are clamped to 0, so the result is 0.
-                    // After the end it exceeds 100. A zero-length event divides by zero in double
-                    // arithmetic, and the cast to int is not checked.
-                    eventProgress = (int)((double)Math.Max(DateTime.Now.Ticks - currentEvent.StartDateTimeLocal.Ticks, 0) / (currentEvent.EndDateTimeLocal.Ticks - currentEvent.StartDateTimeLocal.Ticks) * 100.0);
+                    // After the end it exceeds 100. A zero-length event has no span to divide by:
+                    // it is 0 before its time and 100 from then on.
+                    if (currentEvent.EndDateTimeLocal == currentEvent.StartDateTimeLocal)
+                        eventProgress = DateTime.Now < currentEvent.StartDateTimeLocal ? 0 : 100;
+                    else
+                        eventProgress = (int)((double)Math.Max(DateTime.Now.Ticks - currentEvent.StartDateTimeLocal.Ticks, 0) / (currentEvent.EndDateTimeLocal.Ticks - currentEvent.StartDateTimeLocal.Ticks) * 100.0);
                 }
                 return eventProgress;
             }
@@ -58,6 +61,7 @@ namespace Qualalor.Ui.MenuItem
                     RaisePropertyChanged("LocationVisibility");
                     RaisePropertyChanged("EventProgress");
                     RaisePropertyChanged("ImageSource");
+                    RaisePropertyChanged("DetailVisibility");
                 }
             }
         }
@@ -102,22 +106,21 @@ namespace Qualalor.Ui.MenuItem
                 {
                     if (String.IsNullOrEmpty(currentEvent.Image))
                     {
-                        // The fallback image is not stretched and is offset from the corner. Only
-                        // this branch sets the margin, so an event with an image keeps whatever
-                        // margin was set before.
+                        // The fallback image is not stretched and is offset from the corner; an
+                        // event with an image clears the offset.
                         event_image.Margin = new Thickness(10, 10, 0, 0);
                         event_image.Stretch = Stretch.None;
                         return "ms-appdata:///local/" + Config.menuNames.EventMenu;
                     }
                     else
                     {
+                        event_image.Margin = new Thickness(0);
                         event_image.Stretch = Stretch.UniformToFill;
                         return currentEvent.Image;
                     }
                 }
-                // With no event, the fallback path is built from the LocationMenu name rather than
-                // EventMenu.
-                return "ms-appdata:///local/" + Config.menuNames.LocationMenu;
+                // With no event, the fallback path is built from the EventMenu name.
+                return "ms-appdata:///local/" + Config.menuNames.EventMenu;
             }
         }
 
@@ -133,8 +136,6 @@ namespace Qualalor.Ui.MenuItem
         }
         public Visibility DetailVisibility
         {
-            // DetailVisibility is not raised in the CurrentEvent setter, so a binding to it keeps
-            // its first value.
             get { return (CurrentEvent != null && !String.IsNullOrEmpty(PlainDetail)) ? Visibility.Visible : Visibility.Collapsed; }
         }
 

@@ -75,16 +75,15 @@ namespace Qualalor.Ui.MenuItem
                 {
                     if (OnSingleDay(eventList))
                     {
-                        // HeaderText is passed before it is set below, so the view receives the
-                        // previous header, which is null on the first call.
-                        content.Content = new EventsOneDayView(eventList, HeaderText);
-                        // With three events and title "Events", the header reads "Events (3)".
+                        // With three events and title "Events", the header reads "Events (3)";
+                        // it is set first, so the view receives it.
                         HeaderText = title + " (" + eventList.Count + ")";
+                        content.Content = new EventsOneDayView(eventList, HeaderText);
                     }
                     else
                     {
-                        content.Content = new EventsDefaultView(eventList, HeaderText);
                         HeaderText = title + " (" + eventList.Count + ")";
+                        content.Content = new EventsDefaultView(eventList, HeaderText);
                     }
                 }
             }

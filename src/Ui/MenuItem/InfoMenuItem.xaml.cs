@@ -117,8 +117,8 @@ namespace Qualalor.Ui.MenuItem
                     }
                     else
                     {
-                        // The margin set in the fallback branch is not cleared here, so it stays
-                        // if a later Info brings an image URL.
+                        // The offset of the fallback branch is cleared for a real image.
+                        infoImage.Margin = new Thickness(0);
                         infoImage.Stretch = Stretch.UniformToFill;
                         return Info.AboutImageUrl;
                     }

@@ -53,7 +53,7 @@ namespace Qualalor.Ui.MenuItem
                 // Location objects, so the fallback path is also what later pages receive.
                 if (String.IsNullOrEmpty(item.Image) || String.IsNullOrWhiteSpace(item.Image))
                 {
-                    item.Image = "ms-appx:/Assets/appIcon.png";
+                    item.Image = "ms-appx:///Assets/appIcon.png";
                 }
                 // actorId keeps the place ID so a tap can find the full Location again; the tile
                 // itself carries only what it displays.
