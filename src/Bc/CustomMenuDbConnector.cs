@@ -22,7 +22,7 @@ namespace Qualalor.Bc
             SQLiteAsyncConnection db = new SQLiteAsyncConnection(Path.Combine(ApplicationData.Current.LocalFolder.Path, Config.DBName));
 			// MenuID is matched exactly; if several rows share it, only the first returned is
 			// used.
-			var query = db.Table<CustomMenuContent>().Where(menuId=>menuId.MenuID == id);
+			var query = db.Table<CustomMenuContent>().Where(content=>content.MenuID == id);
 			CustomMenuContent menu = await query.FirstOrDefaultAsync();
 			return menu;
 		}

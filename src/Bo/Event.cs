@@ -23,43 +23,43 @@ namespace Qualalor.Bo
             set { this._name = value; }
         }
 
-        private DateTime startTimeDateLocal;
+        private DateTime startDateTimeLocal;
         public DateTime StartDateTimeLocal
         {
             get { 
                 // MinValue marks "not yet computed"; the local value is derived lazily from the
                 // timestamp on first read, and again after StartDate is set.
-                if (startTimeDateLocal == DateTime.MinValue)
+                if (startDateTimeLocal == DateTime.MinValue)
                 {
-                    startTimeDateLocal = Qualalor.Util.DateTimeHelper.UnixTimestampToLocalTime(StartDate);
+                    startDateTimeLocal = Qualalor.Util.DateTimeHelper.UnixTimestampToLocalTime(StartDate);
                 }
                 
-                return this.startTimeDateLocal; 
+                return this.startDateTimeLocal; 
             }
             set
             {
                 // Writing the local time also rewrites the timestamp, so the two never drift
                 // through this path.
-                this.startTimeDateLocal = value;
+                this.startDateTimeLocal = value;
                 this._startDate = Qualalor.Util.DateTimeHelper.DateTimeToUnixTimestamp(value);
             }
         }
 
-        private DateTime endTimeDateLocal;
+        private DateTime endDateTimeLocal;
         public DateTime EndDateTimeLocal
         {
             get
             {
                 // Same lazy conversion as the start time, cleared the same way by EndDate.
-                if (endTimeDateLocal == DateTime.MinValue)
+                if (endDateTimeLocal == DateTime.MinValue)
                 {
-                    endTimeDateLocal = Qualalor.Util.DateTimeHelper.UnixTimestampToLocalTime(EndDate);
+                    endDateTimeLocal = Qualalor.Util.DateTimeHelper.UnixTimestampToLocalTime(EndDate);
                 }
-                return this.endTimeDateLocal;
+                return this.endDateTimeLocal;
             }
             set
             {
-                this.endTimeDateLocal = value;
+                this.endDateTimeLocal = value;
                 this._endDate = Qualalor.Util.DateTimeHelper.DateTimeToUnixTimestamp(value);
             }
         }
@@ -70,7 +70,7 @@ namespace Qualalor.Bo
             get { return this._startDate; }
             set { 
                 this._startDate = value;
-                this.startTimeDateLocal = DateTime.MinValue; }
+                this.startDateTimeLocal = DateTime.MinValue; }
         }
 
         private long _endDate;
@@ -82,7 +82,7 @@ namespace Qualalor.Bo
             }
             set { 
                 this._endDate = value;
-                this.endTimeDateLocal = DateTime.MinValue; }
+                this.endDateTimeLocal = DateTime.MinValue; }
         }
 
         private string _details;

@@ -28,14 +28,14 @@ namespace Qualalor.Ui
         /// <summary>
         /// Target for the launcher; when null, Address is searched on the map instead.
         /// </summary>
-        private Uri MyUri { get; set; }
+        private Uri LaunchUri { get; set; }
         private String Address { get; set; }
 
     public
         RedirectUserControl(Uri uri, String address)
         {
             InitializeComponent();
-            MyUri = uri;
+            LaunchUri = uri;
             Address = address;
             // Any window resize closes this popup; the handler is detached when the control leaves
             // the window, however the popup was closed, so it does not fire again.
@@ -85,8 +85,8 @@ namespace Qualalor.Ui
                 try
                 {
                     bool result;
-                    if(MyUri != null)
-                        result = await Launcher.LaunchUriAsync(MyUri);
+                    if(LaunchUri != null)
+                        result = await Launcher.LaunchUriAsync(LaunchUri);
                     else
                         result = await MapsHelper.SearchAsync(null, Address, null);
                     // The popup closes before any error popup is shown, so the two never stack.

@@ -104,23 +104,23 @@ namespace Qualalor.Util
                     await zipFileStream.CopyToAsync(memoryStream);
                     using (ZipArchive archive = new ZipArchive(memoryStream, ZipArchiveMode.Read))
                     {
-                        foreach (var entery in archive.Entries)
+                        foreach (var entry in archive.Entries)
                         {
                             // An empty Name marks a directory entry; folders are never created on
                             // their own.
-                            if (entery.Name == "")
+                            if (entry.Name == "")
                                 continue; 
 
                             // Unsafe entries are skipped silently, not reported.
-                            if (!StaysInsideFolder(entery.FullName))
+                            if (!StaysInsideFolder(entry.FullName))
                                 continue;
 
-                            using (Stream streamToReadFrom = entery.Open())
+                            using (Stream streamToReadFrom = entry.Open())
                             {
                                 // The folders of the entry name are made or opened one at a time,
                                 // since a create call takes a plain name; an existing file is
                                 // overwritten.
-                                var names = entery.FullName.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
+                                var names = entry.FullName.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
                                 var destinationFolder = extractFolder;
                                 for (int i = 0; i < names.Length - 1; i++)
                                     destinationFolder = await destinationFolder.CreateFolderAsync(names[i], CreationCollisionOption.OpenIfExists);

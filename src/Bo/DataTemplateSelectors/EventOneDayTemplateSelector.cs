@@ -54,16 +54,16 @@ namespace Qualalor.Bo.DataTemplateSelectors
         protected override DataTemplate SelectTemplateCore(object item, DependencyObject container)
         {
             // Items that are not EventVM fall through to the base selector.
-            var pic = item as EventVM;
-            if (pic != null)
+            var model = item as EventVM;
+            if (model != null)
             {
                 // HasValue is checked first, so an item marked IsHeader but without a value still
                 // gets the "more" template.
-                if (pic.HasValue && pic.IsHeader)
+                if (model.HasValue && model.IsHeader)
                 {
                     return this.HeaderTemplate;
                 }
-                else if (pic.HasValue)
+                else if (model.HasValue)
                 {
                     return this.DefaultTemplate;
                 }

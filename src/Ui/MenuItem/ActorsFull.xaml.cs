@@ -150,34 +150,34 @@ namespace Qualalor.Ui.MenuItem
             // Every tile template uses this handler, so the sender's DataContext is the
             // LiveTileData of the face shown at the moment of the tap.
             var data = (sender as FrameworkElement).DataContext as LiveTileData;
-            var pface = this.GetVisualParent<Page>();
+            var page = this.GetVisualParent<Page>();
             // Searches by ID rather than by name, so actors with the same name still resolve to
             // the one on the tile; with duplicate IDs the first match wins.
             var actor = mActorList.FirstOrDefault(x => x.ID == data.actorId);
             // If the control is not inside a Page, or the actor is not found, the tap does
             // nothing.
-            if (pface != null
+            if (page != null
                 && actor != null)
             {
                 var nav = new NavigationParams<Actor>();
                 nav.Title = mTitle;
                 nav.Params = actor;
 
-                pface.Frame.Navigate<ActorDetailPage>(nav);
+                page.Frame.Navigate<ActorDetailPage>(nav);
             }
         }
 
         private void more_tapped(object sender, TappedRoutedEventArgs e)
         {
-            var pface = this.GetVisualParent<Page>();
-            if (pface != null)
+            var page = this.GetVisualParent<Page>();
+            if (page != null)
             {
                 // Passes the full list, not just the actors shown on tiles, so the list page shows
                 // everyone.
                 var nav = new NavigationParams<List<Actor>>();
                 nav.Params = mActorList;
                 nav.Title = mTitle;
-                pface.Frame.Navigate<ActorListPage>(nav);
+                page.Frame.Navigate<ActorListPage>(nav);
             }
         }
     }

@@ -37,10 +37,10 @@ namespace Qualalor.Ui.MenuItem
         /// Builds a week overview: one event per distinct start date, with at most seven dates
         /// considered.
         /// </summary>
-        public EventsDefaultView(List<Event> events, string Title)
+        public EventsDefaultView(List<Event> events, string title)
         {
             InitializeComponent();
-            HeaderText = Title;
+            HeaderText = title;
             Events = new ObservableCollection<EventVM>();
 
             // for each day in the event list AND take only 7 days

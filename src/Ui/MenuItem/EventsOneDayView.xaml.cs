@@ -33,10 +33,10 @@ namespace Qualalor.Ui.MenuItem
         /// Expects a non-empty list; First throws on an empty one. The first event becomes the
         /// header tile.
         /// </summary>
-        public EventsOneDayView(List<Event> events, string Title)
+        public EventsOneDayView(List<Event> events, string title)
         {
             InitializeComponent();
-            HeaderText = Title;
+            HeaderText = title;
             Events = new ObservableCollection<EventVM>();
 
             Events.Add(new EventVM(events.First())

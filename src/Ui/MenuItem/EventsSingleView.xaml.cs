@@ -174,27 +174,27 @@ namespace Qualalor.Ui.MenuItem
             {
                 System.ComponentModel.PropertyChangedEventHandler oldHandler;
                 System.ComponentModel.PropertyChangedEventHandler newHandler;
-                System.ComponentModel.PropertyChangedEventHandler handler2 = _propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = _propertyChanged;
                 do
                 {
-                    oldHandler = handler2;
+                    oldHandler = currentHandler;
                     newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine((Delegate)oldHandler, (Delegate)value);
-                    handler2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, newHandler, oldHandler);
                 }
-                while (handler2 != oldHandler);
+                while (currentHandler != oldHandler);
             }
             remove
             {
                 System.ComponentModel.PropertyChangedEventHandler oldHandler;
                 System.ComponentModel.PropertyChangedEventHandler newHandler;
-                System.ComponentModel.PropertyChangedEventHandler handler2 = _propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler = _propertyChanged;
                 do
                 {
-                    oldHandler = handler2;
+                    oldHandler = currentHandler;
                     newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove((Delegate)oldHandler, (Delegate)value);
-                    handler2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, newHandler, oldHandler);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, newHandler, oldHandler);
                 }
-                while (handler2 != oldHandler);
+                while (currentHandler != oldHandler);
             }
         }
 

@@ -57,13 +57,13 @@ namespace Qualalor.Ui.MenuItem
                 }
                 // actorId keeps the place ID so a tap can find the full Location again; the tile
                 // itself carries only what it displays.
-                var x = new LiveTileData()
+                var tile = new LiveTileData()
                 {
                     Name = item.Name,
                     ImageUri = new Uri(item.Image),
                     actorId = item.ID
                 };
-                FirstTiles.Add(x);
+                FirstTiles.Add(tile);
             }
 
             // Shuffled so the first tile's rotation order differs from run to run; each later tile
@@ -177,12 +177,12 @@ namespace Qualalor.Ui.MenuItem
             Page page = this.GetVisualParent<Page>();
             // When several places share an ID, the first match is opened; with no match the tap is
             // ignored.
-            var actor = mLocationList.FirstOrDefault(x => x.ID == data.actorId);
-            if (page != null && actor != null)
+            var location = mLocationList.FirstOrDefault(x => x.ID == data.actorId);
+            if (page != null && location != null)
             {
                 NavigationParams<Location> param = new NavigationParams<Location>();
                 param.Title = mTitle;
-                param.Params = actor;
+                param.Params = location;
                 page.Frame.Navigate<LocationDetailPage>(param);
             }
         }
