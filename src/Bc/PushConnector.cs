@@ -14,8 +14,7 @@ namespace Qualalor.Bc
         public static async Task<bool> register()
         {
             var syncConfig = await SyncConfigDbConnector.getSyncConfig();
-            JsonRpc jsonRpc = null;
-            jsonRpc = new JsonRpc(new Uri("https://ws.pushservice.example/4/ws/push/register/"));
+            JsonRpc jsonRpc = new JsonRpc(new Uri("https://ws.pushservice.example/4/ws/push/register/"));
             var method = new JsonRpcMethod("Subscribe");
             method.AddParameter("app_id", syncConfig.AppID);
             method.AddParameter("syncToken", syncConfig.SyncToken);
@@ -29,8 +28,7 @@ namespace Qualalor.Bc
         public static async Task<PushMessagesList> GetMessages()
         {
             var syncConfig = await SyncConfigDbConnector.getSyncConfig();
-            JsonRpc jsonRpc = null;
-            jsonRpc = new JsonRpc(new Uri("https://ws.pushservice.example/4/ws/push/sender/"));
+            JsonRpc jsonRpc = new JsonRpc(new Uri("https://ws.pushservice.example/4/ws/push/sender/"));
             var method = new JsonRpcMethod("getMessages");
             method.AddParameter("app_id", syncConfig.AppID);
             // This endpoint takes the sync token under "token", while Subscribe takes it as

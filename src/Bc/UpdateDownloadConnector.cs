@@ -57,8 +57,7 @@ namespace Qualalor.Bc
                 
             } else
             {
-                JsonRpc jsonRpc = null;
-                jsonRpc = new JsonRpc(new Uri("https://ws.contentsync.example/4/ws/content/update/"));                
+                JsonRpc jsonRpc = new JsonRpc(new Uri("https://ws.contentsync.example/4/ws/content/update/"));                
                 JsonRpcMethod jsonRpcMethod = new JsonRpcMethod("hasUpdate");           
 
                 jsonRpcMethod.AddParameter("app_id", syncConfig.AppID);

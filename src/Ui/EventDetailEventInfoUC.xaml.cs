@@ -37,7 +37,7 @@ namespace Qualalor.Ui
                     else
                         eventProgress =
                             (int)((double)(Math.Max(DateTime.Now.Ticks - currentEvent.StartDateTimeLocal.Ticks, 0)) /
-                            (double)(currentEvent.EndDateTimeLocal.Ticks - currentEvent.StartDateTimeLocal.Ticks) * 100);
+                            (currentEvent.EndDateTimeLocal.Ticks - currentEvent.StartDateTimeLocal.Ticks) * 100);
                 }
 
                 // With no event, the last computed value is returned.

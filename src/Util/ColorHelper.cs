@@ -12,7 +12,6 @@ namespace Qualalor.Util
         /// </summary>
         public static SolidColorBrush ColorFromHex(string hex)
         {
-            byte a = 0;
             byte r = 0;
             byte g = 0;
             byte b = 0;

@@ -13,8 +13,7 @@ namespace Qualalor.Util
         public static DateTime UnixTimestampToLocalTime(long timestamp)
         {
             // Unix timestamp is seconds past epoch
-            var dateTimeOffset = new DateTime(timestamp*10000000+621355968000000000);
-            return dateTimeOffset;
+            return new DateTime(timestamp*10000000+621355968000000000);
         }
 
         public static long DateTimeToUnixTimestamp(DateTime date)

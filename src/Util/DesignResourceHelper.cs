@@ -16,7 +16,7 @@ namespace Qualalor.Util
             App.Current.Resources["MainTextColor"] = ColorHelper.ColorFromHex(designData.MainTextColor);
             App.Current.Resources["AltTextColor"] = ColorHelper.ColorFromHex(designData.AltTextColor);
 
-            byte a = 0, r = 0, g = 0, b = 0;
+            byte r = 0, g = 0, b = 0;
             // Same parsing rule as ColorFromHex; for any other format MoreTextColor is left
             // untouched.
             if (designData.AltTextColor.StartsWith("#") && designData.AltTextColor.Length == 7)

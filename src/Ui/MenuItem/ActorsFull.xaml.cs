@@ -65,40 +65,30 @@ namespace Qualalor.Ui.MenuItem
             // the "more" tile.
             if (mActorList.Count == 2)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
             }
             else if (mActorList.Count == 3)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
 
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_actor_liveTile.Visibility = Visibility.Visible;
             }
             else if (mActorList.Count == 4)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
 
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FourthTiles = new List<LiveTileData>();
                 FourthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_actor_liveTile.Visibility = Visibility.Visible;
                 fourth_actor_liveTile.Visibility = Visibility.Visible;
             }
             else if (mActorList.Count == 5)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
 
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FourthTiles = new List<LiveTileData>();
                 FourthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FifthTiles = new List<LiveTileData>();
                 FifthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_actor_liveTile.Visibility = Visibility.Visible;
                 fourth_actor_liveTile.Visibility = Visibility.Visible;
@@ -106,16 +96,11 @@ namespace Qualalor.Ui.MenuItem
             }
             else if (mActorList.Count == 6)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
 
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FourthTiles = new List<LiveTileData>();
                 FourthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FifthTiles = new List<LiveTileData>();
                 FifthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                SixthTiles = new List<LiveTileData>();
                 SixthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_actor_liveTile.Visibility = Visibility.Visible;
                 fourth_actor_liveTile.Visibility = Visibility.Visible;
@@ -124,14 +109,10 @@ namespace Qualalor.Ui.MenuItem
             }
             else if (mActorList.Count > 6)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
 
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FourthTiles = new List<LiveTileData>();
                 FourthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FifthTiles = new List<LiveTileData>();
                 FifthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_actor_liveTile.Visibility = Visibility.Visible;
                 fourth_actor_liveTile.Visibility = Visibility.Visible;

@@ -178,7 +178,7 @@ namespace Qualalor.Ui.MenuItem
                 do
                 {
                     oldHandler = currentHandler;
-                    newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine((Delegate)oldHandler, (Delegate)value);
+                    newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(oldHandler, value);
                     currentHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, newHandler, oldHandler);
                 }
                 while (currentHandler != oldHandler);
@@ -191,7 +191,7 @@ namespace Qualalor.Ui.MenuItem
                 do
                 {
                     oldHandler = currentHandler;
-                    newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove((Delegate)oldHandler, (Delegate)value);
+                    newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(oldHandler, value);
                     currentHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, newHandler, oldHandler);
                 }
                 while (currentHandler != oldHandler);

@@ -76,37 +76,27 @@ namespace Qualalor.Ui.MenuItem
             // and stay collapsed in the markup.
             if (mLocationList.Count == 2)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
             }
             else if (mLocationList.Count == 3)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_loc_liveTile.Visibility = Visibility.Visible;
             }
             else if (mLocationList.Count == 4)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FourthTiles = new List<LiveTileData>();
                 FourthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_loc_liveTile.Visibility = Visibility.Visible;
                 fourth_loc_liveTile.Visibility = Visibility.Visible;
             }
             else if (mLocationList.Count == 5)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FourthTiles = new List<LiveTileData>();
                 FourthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FifthTiles = new List<LiveTileData>();
                 FifthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_loc_liveTile.Visibility = Visibility.Visible;
                 fourth_loc_liveTile.Visibility = Visibility.Visible;
@@ -114,15 +104,10 @@ namespace Qualalor.Ui.MenuItem
             }
             else if(mLocationList.Count == 6)
             {
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FourthTiles = new List<LiveTileData>();
                 FourthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FifthTiles = new List<LiveTileData>();
                 FifthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                SixthTiles = new List<LiveTileData>();
                 SixthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_loc_liveTile.Visibility = Visibility.Visible;
                 fourth_loc_liveTile.Visibility = Visibility.Visible;
@@ -134,13 +119,9 @@ namespace Qualalor.Ui.MenuItem
                 // More than six places, and also zero or one: five tiles are shown and the "more"
                 // tile opens the full list. SixthTiles stays null here, and its tile stays
                 // collapsed.
-                SecundTiles = new List<LiveTileData>();
                 SecundTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                ThirdTiles = new List<LiveTileData>();
                 ThirdTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FourthTiles = new List<LiveTileData>();
                 FourthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
-                FifthTiles = new List<LiveTileData>();
                 FifthTiles = FirstTiles.OrderBy(i => random.Next()).ToList();
                 third_loc_liveTile.Visibility = Visibility.Visible;
                 fourth_loc_liveTile.Visibility = Visibility.Visible;

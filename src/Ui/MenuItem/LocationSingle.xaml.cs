@@ -12,7 +12,6 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Navigation;
 using System.ComponentModel;
-using Qualalor.Util;
 using Qualalor.Bc;
 
 namespace Qualalor.Ui.MenuItem
@@ -129,7 +128,7 @@ namespace Qualalor.Ui.MenuItem
                     parentPage.Frame.Navigate<LocationDetailPage>(navigationParams);
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 // Any failure while navigating is shown as a generic error popup instead of
                 // reaching the app.

@@ -12,7 +12,6 @@ using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Navigation;
-using Qualalor.Util;
 using Qualalor.Bc;
 
 namespace Qualalor.Ui.MenuItem
@@ -53,7 +52,7 @@ namespace Qualalor.Ui.MenuItem
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 PopupHelper.createErrorPopup(Config.Loader.GetString("error_app_failed_title"), Config.Loader.GetString("error_app_failed_detail"));
             }
