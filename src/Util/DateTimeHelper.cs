@@ -13,13 +13,13 @@ namespace Qualalor.Util
         public static DateTime UnixTimestampToLocalTime(long timestamp)
         {
             // Unix timestamp is seconds past epoch
-            return new DateTime(timestamp*10000000+621355968000000000);
+            return new DateTime(timestamp * TimeSpan.TicksPerSecond + DateTime.UnixEpoch.Ticks);
         }
 
         public static long DateTimeToUnixTimestamp(DateTime date)
         {
             // Integer division truncates toward zero, so sub-second parts are dropped.
-            return (date.Ticks - 621355968000000000L) / 10000000L;
+            return (date.Ticks - DateTime.UnixEpoch.Ticks) / TimeSpan.TicksPerSecond;
         }
     }
 }
