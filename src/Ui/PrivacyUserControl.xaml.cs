@@ -32,8 +32,8 @@ namespace Qualalor.Ui
             {
                 this.isWebsiteTapped = true;
                 Uri uri = new Uri("http://vendor.example");
-                // The launch result is kept in success but never checked.
-                var success = await Windows.System.Launcher.LaunchUriAsync(uri);
+                // The launch result is not checked.
+                await Windows.System.Launcher.LaunchUriAsync(uri);
             }
             else
             {
@@ -47,7 +47,7 @@ namespace Qualalor.Ui
             {
                 this.isPrivacyTapped = true;
                 Uri uri = new Uri("http://www.vendor.example/en/index/privacypolicy");
-                var success = await Windows.System.Launcher.LaunchUriAsync(uri);
+                await Windows.System.Launcher.LaunchUriAsync(uri);
             }
             else
             {
@@ -61,7 +61,7 @@ namespace Qualalor.Ui
         private async void ContactText_Tapped(object sender, TappedRoutedEventArgs e)
         {
             Uri uri = new Uri("mailto:info@vendor.example");
-            var success = await Windows.System.Launcher.LaunchUriAsync(uri);
+            await Windows.System.Launcher.LaunchUriAsync(uri);
         }
 
         private async void Galvedor_Tapped(object sender, TappedRoutedEventArgs e)
@@ -70,7 +70,7 @@ namespace Qualalor.Ui
             {
                 this.isGalvedorTapped = true;
                 Uri uri = new Uri("http://www.studio.example");
-                var success = await Windows.System.Launcher.LaunchUriAsync(uri);
+                await Windows.System.Launcher.LaunchUriAsync(uri);
             }
             else
             {

@@ -32,10 +32,10 @@ namespace Qualalor.Ui.MenuItem
             public long actorId { get; set; }
         }
 
-        public ActorsFull(List<Actor> param, string title)
+        public ActorsFull(List<Actor> actors, string title)
         {
             InitializeComponent();
-            mActorList = param;
+            mActorList = actors;
             mTitle = title;
             random = new Random();
             FirstTiles = new List<LiveTileData>();

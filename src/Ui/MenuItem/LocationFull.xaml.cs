@@ -38,11 +38,11 @@ namespace Qualalor.Ui.MenuItem
 
 
 
-        public LocationFull(List<Location> param, string title)
+        public LocationFull(List<Location> locations, string title)
         {
             InitializeComponent();
             mTitle = title;
-            mLocationList = param;
+            mLocationList = locations;
             random = new Random();
 
             FirstTiles = new List<LiveTileData>();
